@@ -131,12 +131,14 @@ public sealed partial class MainForm : Form
 
     private void agregarToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Program.DataStore.ds = bsEmisores;
         EditRecordForm frmEmisor = new EditRecordForm(false);
         frmEmisor.ShowDialog();
     }
 
     private void editarToolStripMenuItem_Click(object sender, EventArgs e)
     {
+        Program.DataStore.ds = bsEmisores;
         EditRecordForm frmEmisor = new EditRecordForm(true);
         frmEmisor.ShowDialog();
     }

@@ -1,0 +1,73 @@
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+public class MainFormTests : InFolder
+{
+    private static void SaveRazonSocial(string rfc, string licence)
+    {
+        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
+        data.Emisores.Rows.Add(null, rfc, "Emisora de Prueba", "clave", licence);
+        new AtTableAdapter().UpdateTable(data.Emisores);
+    }
+
+    private static IxvaRa.RenreRaDataSet.EmisoresDataTable Saved()
+    {
+        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
+        new AtTableAdapter().FillTable(data.Emisores);
+        return data.Emisores;
+    }
+
+    [Test]
+    public void Start_MakesTheFolderAndShowsTheSavedRazonSocial()
+    {
+        SaveRazonSocial("AAA010101AAA", string.Empty);
+        MainForm form = Ui.Start();
+        Assert.That(Directory.Exists("767723623"));
+        Assert.That(form.rfcGrid.Rows[0].Cells[1].Value, Is.EqualTo("AAA010101AAA"));
+    }
+
+    [Test]
+    public void RazonSocial_AddedThenEdited_LandsInTheGridAndTheFile()
+    {
+        MainForm form = Ui.Start();
+        Ui.Answering(() => Ui.Click(form, "agregarToolStripMenuItem_Click"), dialog =>
+        {
+            dialog.Controls["767723947"].Text = "AAA010101AAA";
+            dialog.Controls["767727419"].Text = "Uno";
+            Ui.Click(dialog, "btnAceptar_Click");
+        });
+        Ui.Answering(() => Ui.Click(form, "editarToolStripMenuItem_Click"), dialog =>
+        {
+            dialog.Controls["767727419"].Text = "Dos";
+            Ui.Click(dialog, "btnAceptar_Click");
+        });
+        Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(1));
+        Assert.That(form.rfcGrid.Rows[0].Cells[2].Value, Is.EqualTo("Dos"));
+        Assert.That(Saved().Rows[0].ItemArray, Is.EqualTo(form.dataSet.Emisores.Rows[0].ItemArray));
+    }
+
+    [Test]
+    public void RazonSocial_WithoutRfc_IsRefusedAndThenCancelled()
+    {
+        MainForm form = Ui.Start();
+        string message = null;
+        bool stayedOpen = false;
+        Ui.Answering(() => Ui.Click(form, "agregarToolStripMenuItem_Click"),
+            dialog =>
+            {
+                Ui.Click(dialog, "btnAceptar_Click");
+                stayedOpen = dialog.Visible;
+                dialog.Close();
+            },
+            box =>
+            {
+                message = Ui.MessageText(box);
+                box.Close();
+            });
+        Assert.That(message, Does.Contain("767723947"));
+        Assert.That(stayedOpen);
+        Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(0));
+        Assert.That(File.Exists("Emisores.xml"), Is.False);
+    }
+}
