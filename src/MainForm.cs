@@ -747,7 +747,8 @@ public sealed partial class MainForm : Form
          MessageBoxDefaultButton.Button1)
          == DialogResult.Yes)
         {
-            rfcGrid.Rows.Remove(r);
+            bsEmisores.Remove(r.DataBoundItem);
+            catalogAdapter.UpdateTable(dataSet.Emisores);
         }
     }
 
@@ -901,6 +902,8 @@ public sealed partial class MainForm : Form
 
     private void tsbExportar_ButtonClick(object sender, EventArgs e)
     {
+        Program.DataStore.ds = bsFacturas;
+        new DataGridForm().Show();
     }
 
     private void disenarListaToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -69,5 +70,28 @@ public class MainFormTests : InFolder
         Assert.That(stayedOpen);
         Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(0));
         Assert.That(File.Exists("Emisores.xml"), Is.False);
+    }
+
+    [Test]
+    public void RazonSocial_Deleted_IsGoneAfterARestart_AndKeptWhenAnsweredNo()
+    {
+        SaveRazonSocial("AAA010101AAA", string.Empty);
+        MainForm form = Ui.Start();
+        form.rfcGrid.CurrentCell = form.rfcGrid.Rows[0].Cells[1];
+        Ui.Answering(() => Ui.Click(form, "eliminarToolStripMenuItem_Click"), box => box.DialogResult = DialogResult.No);
+        Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(1));
+        Ui.Answering(() => Ui.Click(form, "eliminarToolStripMenuItem_Click"), box => box.DialogResult = DialogResult.Yes);
+        form.Dispose();
+        Assert.That(Ui.Start().rfcGrid.Rows.Count, Is.EqualTo(0));
+        Assert.That(Saved().Rows.Count, Is.EqualTo(0));
+    }
+
+    [Test]
+    public void Exportar_OpensTheListingOnTheInvoices()
+    {
+        MainForm form = Ui.Start();
+        Ui.Click(form, "tsbExportar_ButtonClick");
+        DataGridForm listing = Application.OpenForms.OfType<DataGridForm>().Single();
+        Assert.That(Ui.Get<DataGridView>(listing, "dataGridView1").DataSource, Is.SameAs(Ui.Get<BindingSource>(form, "bsFacturas")));
     }
 }
