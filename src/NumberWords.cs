@@ -12,10 +12,10 @@ public sealed class NumberWords
     /// by the tens digit, and row 3 by the hundreds digit for 5, 7 and 9.
     /// </summary>
     private static string[,] lls = {
-			{ "", "un", "dos", "tres", "cuatro", "cinco", "seis", "siete", "ocho", "nueve" }, //0
-            { "diez", "once", "doce", "trece", "catorce", "quince", "dieseis", "diecisiete", "dieciocho", "diecinueve" },//1
-            { "", "", "", "veintitres", "veinticuatro", "veinticinco", "veintisieres", "veintisiete", "veintiocho", "veintinueve" }, //2
-            { "", "", "", "", "", "cincuenta", "", "setenta", "", "noventa" }
+			{ "", " uno", " dos", " tres", " cuatro", " cinco", " seis", " siete", " ocho", " nueve" }, //0
+            { " diez", " once", " doce", " trece", " catorce", " quince", " dieciséis", " diecisiete", " dieciocho", " diecinueve" },//1
+            { "", "", "", " treinta", " cuarenta", " cincuenta", " sesenta", " setenta", " ochenta", " noventa" }, //2
+            { "", "", "", "", "", " quinientos", "", " setecientos", "", " novecientos" }
 	};
     private int i_DecimalDigits = 2;
     private string sInFormat;
@@ -317,7 +317,7 @@ public sealed class NumberWords
         }
         if (ulInt == 0)
         {
-            m_Builder.Append("cero");
+            m_Builder.Append(" cero");
         }
         else
         {
@@ -345,17 +345,17 @@ public sealed class NumberWords
                 }
                 else if (m_intDecenas == 20)
                 {
-                    m_strHundreds = m_strHundreds + "veinte";
+                    m_strHundreds = m_strHundreds + " veinte";
                 }
                 else if (m_intDecenas > 20 & m_intDecenas < 30)
                 {
-                    m_strHundreds = "veinti" + lls[0, m_intUnits].Substring(1);
+                    m_strHundreds = " veinti" + lls[0, m_intUnits].Substring(1);
                 }
                 else if (m_intDecenas >= 30 & m_intDecenas < 100)
                 {
                     if (m_intUnits != 0)
                     {
-                        m_strHundreds = lls[2, m_intDecenas / 10] + " y " + lls[0, m_intUnits] + m_strHundreds;
+                        m_strHundreds = lls[2, m_intDecenas / 10] + " y" + lls[0, m_intUnits] + m_strHundreds;
                     }
                     else
                     {
@@ -368,11 +368,11 @@ public sealed class NumberWords
                     case 1:
                         if ((m_intDecenas > 0))
                         {
-                            m_strHundreds = "ciento " + m_strHundreds;
+                            m_strHundreds = " ciento" + m_strHundreds;
                         }
                         else
                         {
-                            m_strHundreds = "cien " + m_strHundreds;;
+                            m_strHundreds = " cien" + m_strHundreds;;
                         }
                         break;
                     case 5:
@@ -383,7 +383,7 @@ public sealed class NumberWords
                     default:
                         if (m_intHundreds / 100 > 1)
                         {
-                            m_strHundreds = lls[0, m_intHundreds / 100] + "cientos " + m_strHundreds;
+                            m_strHundreds = lls[0, m_intHundreds / 100] + "cientos" + m_strHundreds;
                         }
                         break;
                 }
@@ -392,7 +392,7 @@ public sealed class NumberWords
                 // and the last two digits are 21.
                 if (m_intTens > 1 | p_blnHasDecimalPoint && m_intDecenas == 21)
                 {
-                    m_strHundreds = m_strHundreds.Replace("veintiun", "veintiún");
+                    m_strHundreds = m_strHundreds.Replace("veintiuno", "veintiún");
                 }
                 else if (m_intTens > 1 | p_blnHasDecimalPoint && m_intUnits == 1 && m_intDecenas != 11)
                 {
@@ -418,11 +418,11 @@ public sealed class NumberWords
                         // singular, 2,000,000 the plural.
                         if (p_decNumber < new decimal(2000000))
                         {
-                            m_strHundreds = m_strHundreds + "millón ";
+                            m_strHundreds = m_strHundreds + " millón";
                         }
                         else
                         {
-                            m_strHundreds = m_strHundreds + "millones ";
+                            m_strHundreds = m_strHundreds + " millones";
                         }
                         break;
                     case 2: //thousands
@@ -431,7 +431,7 @@ public sealed class NumberWords
                         // millions.
                         if ((m_intHundreds > 0))
                         {
-                            m_strHundreds = m_strHundreds + "mil ";
+                            m_strHundreds = m_strHundreds + " mil";
                         }
                         break;
                 }
