@@ -52,7 +52,7 @@ public sealed partial class MainForm : Form
         // January maps to index 0.
         uxComboMeses.SelectedIndex = DateTime.Now.Month - 1;
         uxComboMesSelector.SelectedIndex = 0;
-        if (rfcGrid.SelectedRows.Count > 0)
+        if (rfcGrid.Rows.Count > 0)
         {
             rfcGrid.Rows[0].Selected = true;
         }
