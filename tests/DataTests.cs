@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using NUnit.Framework;
@@ -57,5 +58,20 @@ public class DataTests : InFolder
         Assert.That(validator.IsValid("AAA010101AAA", "2014", "0123456789ABCDEF0123", ref wrong), Is.False);
         Assert.That(wrong, Does.Contain("AAA010101AAA").And.Contain("2014"));
         Assert.That(missing, Is.Not.Empty.And.Not.EqualTo(wrong));
+    }
+
+    [Test]
+    public void RenreRa_RoundTripsThroughItsFile_AndTellsOnlyOfChanges()
+    {
+        IxvaRa.renreRa settings = new IxvaRa.renreRa { Emisor = "AAA010101AAA", Mes = "3", Anio = "2015", Tipo = "1" };
+        settings.SaveToFile("renreRa.xml");
+        IxvaRa.renreRa loaded = IxvaRa.renreRa.LoadFromFile("renreRa.xml");
+        Assert.That(new[] { loaded.Emisor, loaded.Mes, loaded.Anio, loaded.Tipo }, Is.EqualTo(new[] { "AAA010101AAA", "3", "2015", "1" }));
+
+        List<string> changed = new List<string>();
+        loaded.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+        loaded.Mes = "3";
+        loaded.Mes = "4";
+        Assert.That(changed, Is.EqualTo(new[] { "767725995" }));
     }
 }

@@ -5,20 +5,6 @@ using NUnit.Framework;
 
 public class MainFormTests : InFolder
 {
-    private static void SaveRazonSocial(string rfc, string licence)
-    {
-        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
-        data.Emisores.Rows.Add(null, rfc, "Emisora de Prueba", "clave", licence);
-        new AtTableAdapter().UpdateTable(data.Emisores);
-    }
-
-    private static IxvaRa.RenreRaDataSet.EmisoresDataTable Saved()
-    {
-        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
-        new AtTableAdapter().FillTable(data.Emisores);
-        return data.Emisores;
-    }
-
     [Test]
     public void Start_MakesTheFolderAndShowsTheSavedRazonSocial()
     {

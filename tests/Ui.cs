@@ -42,6 +42,20 @@ public abstract class InFolder
         Directory.Delete(folder, true);
     }
 
+    protected static void SaveRazonSocial(string rfc, string licence)
+    {
+        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
+        data.Emisores.Rows.Add(null, rfc, "Emisora de Prueba", "clave", licence);
+        new AtTableAdapter().UpdateTable(data.Emisores);
+    }
+
+    protected static IxvaRa.RenreRaDataSet.EmisoresDataTable Saved()
+    {
+        IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
+        new AtTableAdapter().FillTable(data.Emisores);
+        return data.Emisores;
+    }
+
     protected static string Sample
     {
         get { return Path.Combine(TestContext.CurrentContext.TestDirectory, "Data", "cfdi32.xml"); }
