@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -14,9 +15,15 @@ public sealed class EditRecordForm : Form
 
     public EditRecordForm(bool editar)
     {
+        // Under Mono, AddNew leaves Position where it was, and a binding writes into the row
+        // without beginning an edit, so that CancelEdit would have nothing to undo.
         if (!editar)
         {
-            datos.AddNew();
+            datos.Position = datos.IndexOf(datos.AddNew());
+        }
+        else
+        {
+            ((IEditableObject)datos.Current).BeginEdit();
         }
         this.InitializeComponent();
         this.Text = StringResolver.ResolveString(editar ? 767726657 : 767726701);

@@ -55,6 +55,7 @@ public sealed partial class MainForm : Form
         if (rfcGrid.Rows.Count > 0)
         {
             rfcGrid.Rows[0].Selected = true;
+            rfcGrid.CurrentCell = rfcGrid.Rows[0].Cells[1];
         }
 
         uxExplorador.UseInternalDownloadManager = true;

@@ -15,23 +15,43 @@ public class MainFormTests : InFolder
     }
 
     [Test]
-    public void RazonSocial_AddedThenEdited_LandsInTheGridAndTheFile()
+    public void RazonSocial_TwoAddedThenEdited_LandInTheGridAndTheFile()
     {
         MainForm form = Ui.Start();
-        Ui.Answering(() => Ui.Click(form, "agregarToolStripMenuItem_Click"), dialog =>
-        {
-            dialog.Controls["767723947"].Text = "AAA010101AAA";
-            dialog.Controls["767727419"].Text = "Uno";
-            Ui.Click(dialog, "btnAceptar_Click");
-        });
+        Add(form, "AAA010101AAA", "Uno");
+        Add(form, "BBB010101BBB", "Dos");
         Ui.Answering(() => Ui.Click(form, "editarToolStripMenuItem_Click"), dialog =>
         {
-            dialog.Controls["767727419"].Text = "Dos";
+            dialog.Controls["767727419"].Text = "Tres";
             Ui.Click(dialog, "btnAceptar_Click");
         });
-        Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(1));
-        Assert.That(form.rfcGrid.Rows[0].Cells[2].Value, Is.EqualTo("Dos"));
-        Assert.That(Saved().Rows[0].ItemArray, Is.EqualTo(form.dataSet.Emisores.Rows[0].ItemArray));
+        Assert.That(form.rfcGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value), Is.EqualTo(new[] { "AAA010101AAA Uno", "BBB010101BBB Tres" }));
+        Assert.That(Saved().Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray), Is.EqualTo(form.dataSet.Emisores.Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray)));
+    }
+
+    [Test]
+    public void RazonSocial_EditCancelled_KeepsTheSavedValues()
+    {
+        SaveRazonSocial("AAA010101AAA", string.Empty);
+        MainForm form = Ui.Start();
+        Ui.Answering(() => Ui.Click(form, "editarToolStripMenuItem_Click"), dialog =>
+        {
+            dialog.Controls["767723947"].Text = "BBB010101BBB";
+            dialog.Controls["767727419"].Text = "Cambiado";
+            dialog.CancelButton.PerformClick();
+        });
+        Assert.That(form.rfcGrid.Rows[0].Cells[1].Value, Is.EqualTo("AAA010101AAA"));
+        Assert.That(form.rfcGrid.Rows[0].Cells[2].Value, Is.EqualTo("Emisora de Prueba"));
+    }
+
+    private static void Add(MainForm form, string rfc, string name)
+    {
+        Ui.Answering(() => Ui.Click(form, "agregarToolStripMenuItem_Click"), dialog =>
+        {
+            dialog.Controls["767723947"].Text = rfc;
+            dialog.Controls["767727419"].Text = name;
+            Ui.Click(dialog, "btnAceptar_Click");
+        });
     }
 
     [Test]
@@ -63,7 +83,6 @@ public class MainFormTests : InFolder
     {
         SaveRazonSocial("AAA010101AAA", string.Empty);
         MainForm form = Ui.Start();
-        form.rfcGrid.CurrentCell = form.rfcGrid.Rows[0].Cells[1];
         Ui.Answering(() => Ui.Click(form, "eliminarToolStripMenuItem_Click"), box => box.DialogResult = DialogResult.No);
         Assert.That(form.rfcGrid.Rows.Count, Is.EqualTo(1));
         Ui.Answering(() => Ui.Click(form, "eliminarToolStripMenuItem_Click"), box => box.DialogResult = DialogResult.Yes);
