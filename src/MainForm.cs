@@ -167,9 +167,8 @@ public sealed partial class MainForm : Form
             string rutaPdf = string.Concat(StringResolver.ResolveString(767723785), dgvFacturas.SelectedRows[0].Cells[2].Value, StringResolver.ResolveString(767723891));
             if (!File.Exists(rutaPdf) && File.Exists(rutaXml))
             {
-                // A missing PDF is generated only when the XML exists. This uses CurrentRow rather
-                // than the selected row.
-                generarPdfCfdi(dgvFacturas.CurrentRow.Cells[2].Value.ToString(), false, true, false);
+                // A missing PDF is generated only when the XML exists.
+                generarPdfCfdi(dgvFacturas.SelectedRows[0].Cells[2].Value.ToString(), false, true, false);
             }
             if (File.Exists(rutaPdf))
             {
@@ -787,8 +786,8 @@ public sealed partial class MainForm : Form
             Report reporte = new Report();
             List<Comprobante> lista = new List<Comprobante>();
             lista.Add(comprobante);
-            reporte.RegisterData(lista, StringResolver.ResolveString(767729486));
             reporte.Load(StringResolver.ResolveString(767729592));
+            reporte.RegisterData(lista, StringResolver.ResolveString(767729486));
             if (disenar)
             {
                 reporte.Design();

@@ -31,7 +31,7 @@ public sealed class NumberWords
 
     public NumberWords()
     {
-        // This also sets DecimalPlaces to 1, the length of the leading digit run in "0.00".
+        // This also sets DecimalPlaces to 2, the digits after the leading digit run in "0.00".
         FormatPattern = "0.00";
         DecimalWord = "menos";
         CapitalizeFirst = false;
@@ -136,9 +136,9 @@ public sealed class NumberWords
             i_IntegerDigits = i;
             if (i > 0)
             {
-                // Setting a pattern overwrites DecimalPlaces with the length of that run, so set
-                // DecimalPlaces after FormatPattern.
-                i_DecimalDigits = i;
+                // Setting a pattern overwrites DecimalPlaces with the count of '0' and '#' after
+                // that run, so set DecimalPlaces after FormatPattern.
+                i_DecimalDigits = value.Substring(i).Split('0', '#').Length - 1;
                 blnFraction = true;
             }
             else
@@ -248,7 +248,7 @@ public sealed class NumberWords
 
     public string ToWords(decimal Number)
     {
-        return DecimalToWords(Number);
+        return GetNumericLetters(Number, i_DecimalDigits, sMinusSymbol, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnUsesCurrencyFormat, blnCurrency);
     }
 
     public string ToWordsInteger(int Number)
@@ -291,8 +291,8 @@ public sealed class NumberWords
     public static string DecimalToWords(decimal Number)
     {
         // Fixed settings: 2 decimals, "menos" between the parts, and the cents as digits in
-        // fraction mode with format "0.00".
-        return GetNumericLetters(Number, 2, "menos", "0.00", true, false, false, false, false);
+        // fraction mode with the format that pattern "0.00" derives, "0#.###".
+        return GetNumericLetters(Number, 2, "menos", "0#.###", true, false, false, false, false);
     }
 
     private static string GetNumericLetters(decimal p_decNumber, int p_intDecimalNumbers, string p_strMinusSymbol, string p_strFormat, bool p_blnFraction, bool p_blnCapFirst, bool p_blnSpellDecimals, bool p_blnHasDecimalPoint, bool p_blnPreferWords)
@@ -307,8 +307,13 @@ public sealed class NumberWords
         int m_intDecenas;
         int m_intCents;
 
-        // Truncates toward zero and drops the sign. Magnitudes of 10^12 or more throw
+        // Rounds to the decimal places, so that cents that round to 100 carry into the integer,
+        // then truncates toward zero and drops the sign. Magnitudes of 10^12 or more throw
         // ArgumentException.
+        if (p_intDecimalNumbers > 0)
+        {
+            p_decNumber = Math.Round(p_decNumber, p_intDecimalNumbers);
+        }
         ulInt = (long)Math.Abs(p_decNumber);
         //limit to 999 billions
 		if (ulInt >= 1000000000000L || ulInt < 0)
@@ -414,9 +419,9 @@ public sealed class NumberWords
                 switch (m_intTens)
                 {
                     case 3: //millions
-                        // Compares the whole amount, not the millions group: 1,500,000 takes the
+                        // Compares the whole amount's size, not the millions group: 1,500,000 takes the
                         // singular, 2,000,000 the plural.
-                        if (p_decNumber < new decimal(2000000))
+                        if (Math.Abs(p_decNumber) < new decimal(2000000))
                         {
                             m_strHundreds = m_strHundreds + " millón";
                         }
@@ -444,9 +449,9 @@ public sealed class NumberWords
         {
             m_Builder.Append(" " + p_strMinusSymbol + " ");
 
-            // The fraction times 10^n, rounded to an integer: 12.37 with 2 places gives 37.
-            // Math.Round rounds halves to even.
-            m_intCents = (int)Math.Round(Convert.ToDouble(p_decNumber - (decimal)(long)p_decNumber) * Math.Pow(10, p_intDecimalNumbers), 0);
+            // The fraction times 10^n, rounded to an integer and without its sign: 12.37 and
+            // -12.37 with 2 places give 37. Math.Round rounds halves to even.
+            m_intCents = (int)Math.Round(Convert.ToDouble(Math.Abs(p_decNumber - (decimal)(long)p_decNumber)) * Math.Pow(10, p_intDecimalNumbers), 0);
             if (p_blnSpellDecimals)
             {
                 // Spells the cents as a whole number. Outside fraction mode the pattern text

@@ -30,8 +30,10 @@ namespace FastReport
             this.data[name] = data;
         }
 
+        /// <summary>Loading a template starts a new report: data registered before it is dropped.</summary>
         public void Load(string fileName)
         {
+            data.Clear();
             template = File.ReadAllText(fileName);
             this.fileName = fileName;
         }

@@ -23,7 +23,9 @@ public class NumberWordsTests
             {
                 Assert.That(NumberWords.IntegerToWords(pair.Key), Is.EqualTo(pair.Value));
             }
-            Assert.That(NumberWords.DecimalToWords(12.37m), Is.EqualTo("doce menos 37.00"));
+            Assert.That(NumberWords.DecimalToWords(12.37m), Is.EqualTo("doce menos 37"));
+            Assert.That(new NumberWords().ToWords(12.37), Is.EqualTo("doce menos 37"));
+            Assert.That(new NumberWords { CapitalizeFirst = true }.ToWords(12.37m), Is.EqualTo("Doce menos 37"));
             Assert.That(new NumberWords { CapitalizeFirst = true }.ToWordsInteger(12), Is.EqualTo("Doce"));
             Assert.That(apocope.ToWordsInteger(1), Is.EqualTo("un"));
             Assert.That(apocope.ToWordsInteger(21), Is.EqualTo("veintiún"));
