@@ -419,8 +419,8 @@ public sealed class NumberWords
                 switch (m_intTens)
                 {
                     case 3: //millions
-                        // Compares the whole amount's size, not the millions group: 1,500,000 takes the
-                        // singular, 2,000,000 the plural.
+                        // Compares the whole amount's size, not the millions group: 1,500,000
+                        // takes the singular, 2,000,000 and -2,000,000 the plural.
                         if (Math.Abs(p_decNumber) < new decimal(2000000))
                         {
                             m_strHundreds = m_strHundreds + " millón";
