@@ -37,7 +37,7 @@ public sealed class EditRecordForm : Form
             // Mono's DataView reports a new row as added again when it is committed: the grids
             // bound to it re-read the list.
             datos.ResetBindings(false);
-            new AtTableAdapter().UpdateTable(((IxvaRa.RenreRaDataSet)datos.DataSource).Emisores);
+            new EmisoresTableAdapter().UpdateTable(((IxvaRa.RenreRaDataSet)datos.DataSource).Emisores);
         }
         catch (Exception ex)
         {

@@ -101,7 +101,7 @@ public sealed partial class MainForm
         this.tabPage2 = new System.Windows.Forms.TabPage();
         this.uxExplorador = new csExWB.cEXWB();
         this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
-        this.catalogAdapter = new AtTableAdapter();
+        this.catalogAdapter = new EmisoresTableAdapter();
         this.cfdiRepository = new CfdiRepository();
         this.activityLogAdapter = new ActivityLogAdapter();
         this.bsRenreRa = new System.Windows.Forms.BindingSource(this.components);
@@ -1118,7 +1118,7 @@ public sealed partial class MainForm
 
     public IxvaRa.RenreRaDataSet dataSet;
 
-    public AtTableAdapter catalogAdapter;
+    public EmisoresTableAdapter catalogAdapter;
 
     private System.Windows.Forms.BindingSource bsRenreRa;
 

@@ -40,9 +40,9 @@ public abstract class XmlTableAdapter : Component
 }
 
 /// <summary>The razones sociales (Emisores).</summary>
-public sealed class AtTableAdapter : XmlTableAdapter
+public sealed class EmisoresTableAdapter : XmlTableAdapter
 {
-    public AtTableAdapter() : base("Emisores.xml")
+    public EmisoresTableAdapter() : base("Emisores.xml")
     {
     }
 }

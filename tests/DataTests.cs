@@ -17,7 +17,7 @@ public class DataTests : InFolder
         new CfdiRepository().UpdateDataSet(data);
 
         IxvaRa.RenreRaDataSet again = new IxvaRa.RenreRaDataSet();
-        new AtTableAdapter().FillTable(again.Emisores);
+        new EmisoresTableAdapter().FillTable(again.Emisores);
         log.FillTable(again.Bitacora);
         log.FillTable(again.Bitacora);
         Assert.That(again.Emisores.Rows.Count, Is.EqualTo(0));

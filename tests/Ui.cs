@@ -46,13 +46,13 @@ public abstract class InFolder
     {
         IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
         data.Emisores.Rows.Add(null, rfc, "Emisora de Prueba", "clave", licence);
-        new AtTableAdapter().UpdateTable(data.Emisores);
+        new EmisoresTableAdapter().UpdateTable(data.Emisores);
     }
 
     protected static IxvaRa.RenreRaDataSet.EmisoresDataTable Saved()
     {
         IxvaRa.RenreRaDataSet data = new IxvaRa.RenreRaDataSet();
-        new AtTableAdapter().FillTable(data.Emisores);
+        new EmisoresTableAdapter().FillTable(data.Emisores);
         return data.Emisores;
     }
 
