@@ -88,14 +88,14 @@ public sealed partial class MainForm
         this.tpListaMenus = new System.Windows.Forms.TabPage();
         this.tpBitacora = new System.Windows.Forms.TabPage();
         this.dgvBitacora = new System.Windows.Forms.DataGridView();
-        this.useridDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.idDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.fechaDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.userNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.entidadDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.operacionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.recordDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.logdescripcionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.logtimeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.tipoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.mesDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.anioDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.insertadosDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.subsanadosDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.descripcionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.rfcDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.bsLogBitacora = new System.Windows.Forms.BindingSource(this.components);
         this.tabPage2 = new System.Windows.Forms.TabPage();
@@ -815,14 +815,14 @@ public sealed partial class MainForm
         this.dgvBitacora.AutoGenerateColumns = false;
         this.dgvBitacora.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         this.dgvBitacora.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.useridDataGridViewTextBoxColumn,
+            this.idDataGridViewTextBoxColumn,
             this.fechaDataGridViewTextBoxColumn,
-            this.userNameDataGridViewTextBoxColumn,
-            this.entidadDataGridViewTextBoxColumn,
-            this.operacionDataGridViewTextBoxColumn,
-            this.recordDataGridViewTextBoxColumn,
-            this.logdescripcionDataGridViewTextBoxColumn,
-            this.logtimeDataGridViewTextBoxColumn,
+            this.tipoDataGridViewTextBoxColumn,
+            this.mesDataGridViewTextBoxColumn,
+            this.anioDataGridViewTextBoxColumn,
+            this.insertadosDataGridViewTextBoxColumn,
+            this.subsanadosDataGridViewTextBoxColumn,
+            this.descripcionDataGridViewTextBoxColumn,
             this.rfcDataGridViewTextBoxColumn});
         this.dgvBitacora.DataSource = this.bsLogBitacora;
         this.dgvBitacora.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -832,12 +832,12 @@ public sealed partial class MainForm
         this.dgvBitacora.Size = new System.Drawing.Size(1129, 570);
         this.dgvBitacora.TabIndex = 0;
         // 
-        // useridDataGridViewTextBoxColumn
+        // idDataGridViewTextBoxColumn
         // 
-        this.useridDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767728662);
-        this.useridDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767728662);
-        this.useridDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725870);
-        this.useridDataGridViewTextBoxColumn.ReadOnly = true;
+        this.idDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767728662);
+        this.idDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767728662);
+        this.idDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725870);
+        this.idDataGridViewTextBoxColumn.ReadOnly = true;
         // 
         // fechaDataGridViewTextBoxColumn
         // 
@@ -846,47 +846,47 @@ public sealed partial class MainForm
         this.fechaDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725951);
         this.fechaDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // userNameDataGridViewTextBoxColumn
+        // tipoDataGridViewTextBoxColumn
         // 
-        this.userNameDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767725914);
-        this.userNameDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767725914);
-        this.userNameDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725903);
-        this.userNameDataGridViewTextBoxColumn.ReadOnly = true;
+        this.tipoDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767725914);
+        this.tipoDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767725914);
+        this.tipoDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725903);
+        this.tipoDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // entidadDataGridViewTextBoxColumn
+        // mesDataGridViewTextBoxColumn
         // 
-        this.entidadDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767725995);
-        this.entidadDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767725995);
-        this.entidadDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725981);
-        this.entidadDataGridViewTextBoxColumn.ReadOnly = true;
+        this.mesDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767725995);
+        this.mesDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767725995);
+        this.mesDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767725981);
+        this.mesDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // operacionDataGridViewTextBoxColumn
+        // anioDataGridViewTextBoxColumn
         // 
-        this.operacionDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767726078);
-        this.operacionDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767726078);
-        this.operacionDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767726067);
-        this.operacionDataGridViewTextBoxColumn.ReadOnly = true;
+        this.anioDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767726078);
+        this.anioDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767726078);
+        this.anioDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767726067);
+        this.anioDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // recordDataGridViewTextBoxColumn
+        // insertadosDataGridViewTextBoxColumn
         // 
-        this.recordDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767726031);
-        this.recordDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767726031);
-        this.recordDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767726018);
-        this.recordDataGridViewTextBoxColumn.ReadOnly = true;
+        this.insertadosDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767726031);
+        this.insertadosDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767726031);
+        this.insertadosDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767726018);
+        this.insertadosDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // logdescripcionDataGridViewTextBoxColumn
+        // subsanadosDataGridViewTextBoxColumn
         // 
-        this.logdescripcionDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767733272);
-        this.logdescripcionDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767733272);
-        this.logdescripcionDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767733253);
-        this.logdescripcionDataGridViewTextBoxColumn.ReadOnly = true;
+        this.subsanadosDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767733272);
+        this.subsanadosDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767733272);
+        this.subsanadosDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767733253);
+        this.subsanadosDataGridViewTextBoxColumn.ReadOnly = true;
         // 
-        // logtimeDataGridViewTextBoxColumn
+        // descripcionDataGridViewTextBoxColumn
         // 
-        this.logtimeDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767733337);
-        this.logtimeDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767733337);
-        this.logtimeDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767733317);
-        this.logtimeDataGridViewTextBoxColumn.ReadOnly = true;
+        this.descripcionDataGridViewTextBoxColumn.DataPropertyName = StringResolver.ResolveString(767733337);
+        this.descripcionDataGridViewTextBoxColumn.HeaderText = StringResolver.ResolveString(767733337);
+        this.descripcionDataGridViewTextBoxColumn.Name = StringResolver.ResolveString(767733317);
+        this.descripcionDataGridViewTextBoxColumn.ReadOnly = true;
         // 
         // rfcDataGridViewTextBoxColumn
         // 
@@ -1098,21 +1098,21 @@ public sealed partial class MainForm
 
     private ActivityLogAdapter activityLogAdapter;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn useridDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
 
     private System.Windows.Forms.DataGridViewTextBoxColumn fechaDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn userNameDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn tipoDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn entidadDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn mesDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn operacionDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn anioDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn recordDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn insertadosDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn logdescripcionDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn subsanadosDataGridViewTextBoxColumn;
 
-    private System.Windows.Forms.DataGridViewTextBoxColumn logtimeDataGridViewTextBoxColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn descripcionDataGridViewTextBoxColumn;
 
     private System.Windows.Forms.DataGridViewTextBoxColumn rfcDataGridViewTextBoxColumn;
 
