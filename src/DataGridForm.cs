@@ -14,7 +14,7 @@ public sealed class DataGridForm: System.Windows.Forms.Form
 	/// Runs on Load, which InitializeComponent wires last. The grid shows whatever
 	/// Program.DataStore.ds holds at that moment.
 	/// </summary>
-	private void Form2_Load(object sender, EventArgs e) 
+	private void DataGridForm_Load(object sender, EventArgs e) 
     { 
         // se carga el data source del listado con la dataSet
         dataGridView1.DataSource = Program.DataStore.ds;
@@ -48,7 +48,7 @@ public sealed class DataGridForm: System.Windows.Forms.Form
 		this.Controls.Add(this.dataGridView1);
 		this.Name = "Listado";
 		this.Text = "Listado";
-		this.Load += new System.EventHandler(this.Form2_Load);
+		this.Load += new System.EventHandler(this.DataGridForm_Load);
 		((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
 		this.ResumeLayout(false);
 

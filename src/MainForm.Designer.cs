@@ -985,7 +985,7 @@ public sealed partial class MainForm
         this.Name = StringResolver.ResolveString(767733578);
         this.Text = StringResolver.ResolveString(767733694);
         this.Load += new System.EventHandler(this.MainForm_Load);
-        this.Shown += new System.EventHandler(this.Form1_Shown);
+        this.Shown += new System.EventHandler(this.MainForm_Shown);
         ((System.ComponentModel.ISupportInitialize)(this.dgvFacturas)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.bsFacturas)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();

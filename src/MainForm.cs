@@ -68,7 +68,7 @@ public sealed partial class MainForm : Form
         filtrarFacturas();
     }
 
-    private void Form1_Shown(object sender, EventArgs e)
+    private void MainForm_Shown(object sender, EventArgs e)
     {
         // Briefly selecting the browser tab creates its page before returning to the first tab.
         tabcMenus.SelectedIndex = 2;
@@ -196,7 +196,7 @@ public sealed partial class MainForm : Form
         dgvFacturas.Focus();
     }
 
-    private string RFCRAZONSOCIALMenus()
+    private string RfcRazonSocialSeleccionada()
     {
         // No selection, a null cell or any exception gives an empty RFC.
         try
@@ -265,7 +265,7 @@ public sealed partial class MainForm : Form
             // The first view filters on the column bound to colRfcReceptor, and any other view
             // filters on the column bound to colRfcEmisor.
             string campoRfc = CurrentTipoVista() == StringResolver.ResolveString(767723840) ? StringResolver.ResolveString(767723931) : StringResolver.ResolveString(767723947);
-            bsFacturas.Filter = string.Format(StringResolver.ResolveString(767723909), ComboBoxSelectorAno(), ComboBoxSelectorMes(), RFCRAZONSOCIALMenus(), campoRfc);
+            bsFacturas.Filter = string.Format(StringResolver.ResolveString(767723909), ComboBoxSelectorAno(), ComboBoxSelectorMes(), RfcRazonSocialSeleccionada(), campoRfc);
             ustLabelEstado.Text = bsFacturas.Filter;
             if (dgvFacturas.Rows.Count > 0)
             {
@@ -555,7 +555,7 @@ public sealed partial class MainForm : Form
                         {
                             // New rows are tagged with the RFC selected in rfcGrid as their last
                             // field.
-                            dataSet.sat_cfdi.Addsat_cfdiRow(datos[0], datos[1], datos[2], datos[3], datos[4], datos[5], datos[6], datos[7], datos[8], datos[9], datos[10], datos[11], datos[12], RFCRAZONSOCIALMenus());
+                            dataSet.sat_cfdi.Addsat_cfdiRow(datos[0], datos[1], datos[2], datos[3], datos[4], datos[5], datos[6], datos[7], datos[8], datos[9], datos[10], datos[11], datos[12], RfcRazonSocialSeleccionada());
                             noInsertados++;
                         }
                         tsEtiquetaContador.Text = string.Format(StringResolver.ResolveString(767721587), noInsertados, noSubsanados);
@@ -609,7 +609,7 @@ public sealed partial class MainForm : Form
                 }
             }
 
-            dataSet.Bitacora.AddBitacoraRow(DateTime.Now, uxComboMesSelector.Text, uxComboMeses.Text, uxComboAño.Text, noInsertados, noSubsanados, string.Empty, RFCRAZONSOCIALMenus());
+            dataSet.Bitacora.AddBitacoraRow(DateTime.Now, uxComboMesSelector.Text, uxComboMeses.Text, uxComboAño.Text, noInsertados, noSubsanados, string.Empty, RfcRazonSocialSeleccionada());
             this.activityLogAdapter.UpdateTable(dataSet.Bitacora);
             notifyIcon1.BalloonTipTitle = StringResolver.ResolveString(767721763);
             notifyIcon1.BalloonTipText = string.Format(StringResolver.ResolveString(767721741), noInsertados, noSubsanados);
