@@ -581,7 +581,7 @@ public sealed partial class MainForm : Form
                     {
                         if (accion.Contains(StringResolver.ResolveString(767721633)))
                         {
-                            string rutaXml = StringResolver.ResolveString(767723785) + fila.UUID.ToString().Trim() + StringResolver.ResolveString(767723902);
+                            string rutaXml = StringResolver.ResolveString(767723785) + fila.UUID.Trim() + StringResolver.ResolveString(767723902);
                             // An XML already on disk is not requested again, so repeating a search
                             // only fetches missing files.
                             if (!File.Exists(rutaXml))
@@ -597,7 +597,7 @@ public sealed partial class MainForm : Form
                                 uxExplorador.DownloadFile(urlXml);
                             }
                         }
-                        else if (accion.Contains(StringResolver.ResolveString(767721695)) && !File.Exists(StringResolver.ResolveString(767723876) + fila.UUID.ToString().Trim() + StringResolver.ResolveString(767723891)))
+                        else if (accion.Contains(StringResolver.ResolveString(767721695)) && !File.Exists(StringResolver.ResolveString(767723876) + fila.UUID.Trim() + StringResolver.ResolveString(767723891)))
                         {
                             string urlPdf = StringResolver.ResolveString(767722832) + accion.Replace(StringResolver.ResolveString(767721668), string.Empty).Replace(StringResolver.ResolveString(767721777), string.Empty);
                             cDescargasEnviadas++;
@@ -632,8 +632,7 @@ public sealed partial class MainForm : Form
 
     private void uxExplorador_FileDownloadExStart(object sender, FileDownloadExEventArgs e)
     {
-        char[] delimitador = new char[2] { '\r', '\n' };
-        string[] SplitResult = e.m_ExtraHeaders.Split(delimitador);
+        string[] encabezados = e.m_ExtraHeaders.Split('\r', '\n');
         if (e.m_URL.Contains(StringResolver.ResolveString(767721977)))
         {
             // The lookup key is the URL from character 50 on. A URL of 50 characters or fewer, or
@@ -643,7 +642,7 @@ public sealed partial class MainForm : Form
         }
         else
         {
-            foreach (string st in SplitResult)
+            foreach (string st in encabezados)
             {
                 if (st.Contains(StringResolver.ResolveString(767729189)))
                 {
