@@ -11,7 +11,7 @@ public sealed class NumberWords
     /// Row 0 is indexed by a units or hundreds digit, row 1 by the units digit of 10 to 19, row 2
     /// by the tens digit, and row 3 by the hundreds digit for 5, 7 and 9.
     /// </summary>
-    private static string[,] lls = {
+    private static string[,] digitWords = {
 			{ "", " uno", " dos", " tres", " cuatro", " cinco", " seis", " siete", " ocho", " nueve" }, //0
             { " diez", " once", " doce", " trece", " catorce", " quince", " dieciséis", " diecisiete", " dieciocho", " diecinueve" },//1
             { "", "", "", " treinta", " cuarenta", " cincuenta", " sesenta", " setenta", " ochenta", " noventa" }, //2
@@ -22,12 +22,12 @@ public sealed class NumberWords
     private bool blnFraction = true;
     private bool blnCapFirst;
     private bool blnSpellDecimals;
-    private string sMinusSymbol = "menos";
+    private string sDecimalWord = "menos";
     private int i_IntegerDigits = 2;
     private CultureInfo oCultureInfo = CultureInfo.CurrentCulture;
     private string sOutFormat = "0.00";
-    private bool blnUsesCurrencyFormat;
-    private bool blnCurrency;
+    private bool blnHasDecimalPoint;
+    private bool blnPreferWords;
 
     public NumberWords()
     {
@@ -50,7 +50,7 @@ public sealed class NumberWords
         {
             // Assigns the field directly, so HasDecimalPoint stays false whatever the word
             // contains.
-            sMinusSymbol = decimalWord;
+            sDecimalWord = decimalWord;
         }
         blnCapFirst = capitalizeFirst;
         blnSpellDecimals = spellDecimals;
@@ -75,7 +75,7 @@ public sealed class NumberWords
             }
             else
             {
-                i_DecimalDigits = value;;
+                i_DecimalDigits = value;
             }
         }
     }
@@ -95,20 +95,20 @@ public sealed class NumberWords
     {
         get
         {
-            return sMinusSymbol;
+            return sDecimalWord;
         }
         set
         {
-            sMinusSymbol = value;
+            sDecimalWord = value;
             // Trim then IndexOf > 0 means the word has an inner space. A null value throws here,
-            // after sMinusSymbol is already stored.
+            // after sDecimalWord is already stored.
             if (value.Trim().IndexOf(" ") > 0)
             {
-                blnUsesCurrencyFormat = true;
+                blnHasDecimalPoint = true;
             }
             else
             {
-                blnUsesCurrencyFormat = false;;
+                blnHasDecimalPoint = false;
             }
         }
     }
@@ -123,7 +123,7 @@ public sealed class NumberWords
             }
             else
             {
-                return string.Empty;;
+                return string.Empty;
             }
         }
         set
@@ -143,7 +143,7 @@ public sealed class NumberWords
             }
             else
             {
-                blnFraction = false;;
+                blnFraction = false;
             }
             sInFormat = value;
             if (blnFraction)
@@ -151,11 +151,11 @@ public sealed class NumberWords
                 // Character 26 is a temporary marker so each '0' survives the removal of '#':
                 // after the leading run, every '0' becomes '#' and every '#' is dropped, with one
                 // '#' added before and one after. "0.00" gives "0#.###".
-                sOutFormat = value.Substring(0, i_IntegerDigits) + "#" + value.Substring(i_IntegerDigits).Replace("0", Convert.ToChar(26).ToString()).Replace('#'.ToString(), string.Empty).Replace(Convert.ToChar(26).ToString(), "#") + "#";
+                sOutFormat = value.Substring(0, i_IntegerDigits) + "#" + value.Substring(i_IntegerDigits).Replace("0", Convert.ToChar(26).ToString()).Replace("#", string.Empty).Replace(Convert.ToChar(26).ToString(), "#") + "#";
             }
             else
             {
-                sOutFormat = value.Replace("0", Convert.ToChar(26).ToString()).Replace('#'.ToString(), string.Empty).Replace(Convert.ToChar(26).ToString(), "#");
+                sOutFormat = value.Replace("0", Convert.ToChar(26).ToString()).Replace("#", string.Empty).Replace(Convert.ToChar(26).ToString(), "#");
             }
         }
     }
@@ -168,7 +168,7 @@ public sealed class NumberWords
         }
         set
         {
-            blnCapFirst = value;;
+            blnCapFirst = value;
         }
     }
 
@@ -183,14 +183,14 @@ public sealed class NumberWords
             blnSpellDecimals = value;
             // This also overwrites PreferWords, so set PreferWords after SpellDecimals to keep a
             // different value.
-            blnCurrency = value;
+            blnPreferWords = value;
             if (value)
             {
                 // Turning spelling on drops only the default "0.00" pattern. Turning it off
                 // restores "0.00" only when no pattern is set.
                 if (sInFormat == "0.00")
                 {
-                    FormatPattern = string.Empty;;
+                    FormatPattern = string.Empty;
                 }
             }
             else if (string.IsNullOrEmpty(sInFormat))
@@ -204,11 +204,11 @@ public sealed class NumberWords
     {
         get
         {
-            return blnUsesCurrencyFormat;
+            return blnHasDecimalPoint;
         }
         set
         {
-            blnUsesCurrencyFormat = value;
+            blnHasDecimalPoint = value;
         }
     }
 
@@ -216,11 +216,11 @@ public sealed class NumberWords
     {
         get
         {
-            return blnCurrency;
+            return blnPreferWords;
         }
         set
         {
-            blnCurrency = value;;
+            blnPreferWords = value;
         }
     }
 
@@ -228,7 +228,7 @@ public sealed class NumberWords
     {
 		// The cast throws OverflowException for NaN, infinity, or values outside the decimal
 		// range.
-		return GetNumericLetters((decimal)Number, i_DecimalDigits, sMinusSymbol, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnUsesCurrencyFormat, blnCurrency);
+		return GetNumericLetters((decimal)Number, i_DecimalDigits, sDecimalWord, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnHasDecimalPoint, blnPreferWords);
 	}
 
     public string ParseTextToWords(string Number)
@@ -248,12 +248,12 @@ public sealed class NumberWords
 
     public string ToWords(decimal Number)
     {
-        return GetNumericLetters(Number, i_DecimalDigits, sMinusSymbol, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnUsesCurrencyFormat, blnCurrency);
+        return GetNumericLetters(Number, i_DecimalDigits, sDecimalWord, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnHasDecimalPoint, blnPreferWords);
     }
 
     public string ToWordsInteger(int Number)
     {
-        return GetNumericLetters((decimal)Number, 0, this.sMinusSymbol, this.sOutFormat, this.blnFraction, this.blnCapFirst, this.blnSpellDecimals, this.blnUsesCurrencyFormat, false);
+        return GetNumericLetters(Number, 0, this.sDecimalWord, this.sOutFormat, this.blnFraction, this.blnCapFirst, this.blnSpellDecimals, this.blnHasDecimalPoint, false);
     }
     ///<summary>
     /// metodo estaticos
@@ -262,7 +262,7 @@ public sealed class NumberWords
     {
         // The null word and format are never read, because zero decimals skips the decimal
         // section.
-        return GetNumericLetters((decimal)number, 0, null, null, true, false, false, false, false);
+        return GetNumericLetters(number, 0, null, null, true, false, false, false, false);
     }
 
     public static string DoubleToWords(double Number)
@@ -295,13 +295,13 @@ public sealed class NumberWords
         return GetNumericLetters(Number, 2, "menos", "0#.###", true, false, false, false, false);
     }
 
-    private static string GetNumericLetters(decimal p_decNumber, int p_intDecimalNumbers, string p_strMinusSymbol, string p_strFormat, bool p_blnFraction, bool p_blnCapFirst, bool p_blnSpellDecimals, bool p_blnHasDecimalPoint, bool p_blnPreferWords)
+    private static string GetNumericLetters(decimal p_decNumber, int p_intDecimalNumbers, string p_strDecimalWord, string p_strFormat, bool p_blnFraction, bool p_blnCapFirst, bool p_blnSpellDecimals, bool p_blnHasDecimalPoint, bool p_blnPreferWords)
     {
         StringBuilder m_Builder = new StringBuilder();
         long ulInt;
         string m_strHundreds;
         int m_intUnits;
-        int m_intTens;
+        int m_intGroup;
         int m_intHundreds;
         int m_intCentenas;
         int m_intDecenas;
@@ -326,27 +326,27 @@ public sealed class NumberWords
         }
         else
         {
-            m_intTens = 0;
-            // Works on groups of three digits from the right and prepends each one. m_intTens
+            m_intGroup = 0;
+            // Works on groups of three digits from the right and prepends each one. m_intGroup
             // numbers the group: 1 units, 2 thousands, 3 millions, 4 thousands of millions.
             // 1234567 gives groups 567, 234, 1.
             while (ulInt > 0)
             {
-                m_intTens += 1;
+                m_intGroup += 1;
                 m_strHundreds = "";
                 // For group 345: m_intCentenas is 3, m_intDecenas is 45, m_intUnits is 5.
                 m_intHundreds = Convert.ToInt32(ulInt % 1000L);
                 m_intCentenas = Convert.ToInt32(Math.Floor((double)m_intHundreds / 100));
-                m_intDecenas = Convert.ToInt32(m_intHundreds % 100);
-                m_intUnits = Convert.ToInt32(m_intHundreds % 10);
+                m_intDecenas = m_intHundreds % 100;
+                m_intUnits = m_intHundreds % 10;
 
                 if (m_intDecenas > 0 & m_intDecenas < 10)
                 {
-                    m_strHundreds = lls[0, m_intUnits] + m_strHundreds;
+                    m_strHundreds = digitWords[0, m_intUnits] + m_strHundreds;
                 }
                 else if (m_intDecenas >= 10 & m_intDecenas < 20)
                 {
-                    m_strHundreds = m_strHundreds + lls[1, m_intUnits];
+                    m_strHundreds = m_strHundreds + digitWords[1, m_intUnits];
                 }
                 else if (m_intDecenas == 20)
                 {
@@ -354,17 +354,17 @@ public sealed class NumberWords
                 }
                 else if (m_intDecenas > 20 & m_intDecenas < 30)
                 {
-                    m_strHundreds = " veinti" + lls[0, m_intUnits].Substring(1);
+                    m_strHundreds = " veinti" + digitWords[0, m_intUnits].Substring(1);
                 }
                 else if (m_intDecenas >= 30 & m_intDecenas < 100)
                 {
                     if (m_intUnits != 0)
                     {
-                        m_strHundreds = lls[2, m_intDecenas / 10] + " y" + lls[0, m_intUnits] + m_strHundreds;
+                        m_strHundreds = digitWords[2, m_intDecenas / 10] + " y" + digitWords[0, m_intUnits] + m_strHundreds;
                     }
                     else
                     {
-                        m_strHundreds = m_strHundreds + lls[2, m_intDecenas / 10];
+                        m_strHundreds = m_strHundreds + digitWords[2, m_intDecenas / 10];
                     }
                 }
 
@@ -377,29 +377,29 @@ public sealed class NumberWords
                         }
                         else
                         {
-                            m_strHundreds = " cien" + m_strHundreds;;
+                            m_strHundreds = " cien" + m_strHundreds;
                         }
                         break;
                     case 5:
                     case 7:
                     case 9:
-                        m_strHundreds = lls[3, m_intHundreds / 100] + m_strHundreds;
+                        m_strHundreds = digitWords[3, m_intHundreds / 100] + m_strHundreds;
                         break;
                     default:
                         if (m_intHundreds / 100 > 1)
                         {
-                            m_strHundreds = lls[0, m_intHundreds / 100] + "cientos" + m_strHundreds;
+                            m_strHundreds = digitWords[0, m_intHundreds / 100] + "cientos" + m_strHundreds;
                         }
                         break;
                 }
 
                 // | binds tighter than &&, so this reads: (not the first group or HasDecimalPoint)
                 // and the last two digits are 21.
-                if (m_intTens > 1 | p_blnHasDecimalPoint && m_intDecenas == 21)
+                if (m_intGroup > 1 | p_blnHasDecimalPoint && m_intDecenas == 21)
                 {
                     m_strHundreds = m_strHundreds.Replace("veintiuno", "veintiún");
                 }
-                else if (m_intTens > 1 | p_blnHasDecimalPoint && m_intUnits == 1 && m_intDecenas != 11)
+                else if (m_intGroup > 1 | p_blnHasDecimalPoint && m_intUnits == 1 && m_intDecenas != 11)
                 {
                     m_strHundreds = m_strHundreds.Substring(0, m_strHundreds.Length - 1);
                 }
@@ -413,15 +413,15 @@ public sealed class NumberWords
                 }
                 else if (m_intDecenas == 26)
                 {
-                    m_strHundreds = m_strHundreds.Replace("veintiseis", "veintiséis");;
+                    m_strHundreds = m_strHundreds.Replace("veintiseis", "veintiséis");
                 }
 
-                switch (m_intTens)
+                switch (m_intGroup)
                 {
                     case 3: //millions
                         // Compares the whole amount's size, not the millions group: 1,500,000
                         // takes the singular, 2,000,000 and -2,000,000 the plural.
-                        if (Math.Abs(p_decNumber) < new decimal(2000000))
+                        if (Math.Abs(p_decNumber) < 2000000m)
                         {
                             m_strHundreds = m_strHundreds + " millón";
                         }
@@ -447,7 +447,7 @@ public sealed class NumberWords
 
         if ((p_intDecimalNumbers > 0))
         {
-            m_Builder.Append(" " + p_strMinusSymbol + " ");
+            m_Builder.Append(" " + p_strDecimalWord + " ");
 
             // The fraction times 10^n, rounded to an integer and without its sign: 12.37 and
             // -12.37 with 2 places give 37. Math.Round rounds halves to even.
@@ -456,7 +456,7 @@ public sealed class NumberWords
             {
                 // Spells the cents as a whole number. Outside fraction mode the pattern text
                 // follows as a trailing word.
-                m_Builder.Append(GetNumericLetters((decimal)m_intCents, 0, null, null, p_blnFraction, false, false, p_blnPreferWords && !p_blnFraction, false) + " " + (p_blnFraction ? string.Empty : p_strFormat));
+                m_Builder.Append(GetNumericLetters(m_intCents, 0, null, null, p_blnFraction, false, false, p_blnPreferWords && !p_blnFraction, false) + " " + (p_blnFraction ? string.Empty : p_strFormat));
             }
             else if (p_blnFraction)
             {
@@ -466,7 +466,7 @@ public sealed class NumberWords
             else
             {
                 // The pattern is appended as plain text: pattern "/100" and 37 give "37 /100".
-                m_Builder.Append(m_intCents.ToString() + " " + p_strFormat);;
+                m_Builder.Append(m_intCents.ToString() + " " + p_strFormat);
             }
         }
         if ((p_blnCapFirst))
@@ -475,7 +475,7 @@ public sealed class NumberWords
         }
         else
         {
-            return m_Builder.ToString().Substring(1);;
+            return m_Builder.ToString().Substring(1);
         }
     }
 }
