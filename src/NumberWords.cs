@@ -228,7 +228,7 @@ public sealed class NumberWords
     {
 		// The cast throws OverflowException for NaN, infinity, or values outside the decimal
 		// range.
-		return GetNumericLetters((decimal)Number, i_DecimalDigits, sDecimalWord, sOutFormat, blnFraction, blnCapFirst, blnSpellDecimals, blnHasDecimalPoint, blnPreferWords);
+		return ToWords((decimal)Number);
 	}
 
     public string ParseTextToWords(string Number)
